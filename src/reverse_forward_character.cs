@@ -25,8 +25,8 @@ public class reverse_forward_character : MonoBehaviour {
 	/// </summary>
 	int temp_Chac;
 	/// <summary>
-	/// Bike step counter, starting at 0. The bike methods branch on values 1..6 before changing it,
-	/// so the picture shown lags the counter by one step.
+	/// Bike step counter, starting at 0. The bike methods change it first and then branch on it, so
+	/// values 1..6 show Bikers[0] to [5].
 	/// </summary>
 	int temp_bike;
 	public GameObject Forward_Btn_ChrC,Reverse_Btn_charac,character_Panel,biker_Panel,Forward_BtnBike,Reverse_BtnBike,firstbike,firstCharc,locks,Bikeswatchvedio;
@@ -991,13 +991,12 @@ public class reverse_forward_character : MonoBehaviour {
 		RefreshList();
 	}
 	/// <summary>
-	/// The branch is chosen on the current temp_bike, and only then is it incremented. So the press
-	/// that moves the counter from 0 to 1 shows no bike, and the next press shows Bikers[0].
-	/// Example: counter 0 -&gt; press shows nothing, counter 1; press shows Bikers[0], counter 2.
+	/// temp_bike is incremented first, as Forward_cha does, and the branch is chosen on the new
+	/// value. Example: counter 0 -&gt; press shows Bikers[0], counter 1.
 	/// </summary>
 	public void Forward_bike()
 	{
-		
+		temp_bike += 1;
 		// Values outside 1..6 match no branch. The press then only moves the counter, and no upper
 		// limit is checked, so repeated presses past 6 keep counting up with nothing redrawn.
 		if(temp_bike==1)
@@ -1073,18 +1072,17 @@ public class reverse_forward_character : MonoBehaviour {
 			Bikers [4].SetActive (false);
 			Bikers [5].SetActive (true);
 		} 
-		
-		temp_bike += 1;
 	}
 	
 	/// <summary>
-	/// Uses the same value-to-bike table as Forward_bike but decrements after drawing. The bike
-	/// shown is therefore the one for the counter before the press. Example: counter 3 -&gt; press
-	/// shows Bikers[2], counter 2. No lower limit is checked, so the counter can go below 0, where
-	/// no branch draws anything.
+	/// Uses the same value-to-bike table as Forward_bike but decrements first, as Reverse_cha does.
+	/// The bike shown is therefore the previous one. Example: counter 3 -&gt; press shows Bikers[1],
+	/// counter 2. No lower limit is checked, so the counter can go below 0, where no branch draws
+	/// anything.
 	/// </summary>
 	public void Reverse_bike()
 	{
+		temp_bike -= 1;
 		if(temp_bike==1)
 		{
 			
@@ -1160,8 +1158,6 @@ public class reverse_forward_character : MonoBehaviour {
 			Bikers [4].SetActive (false);
 			Bikers [5].SetActive (true);
 		} 
-		// Decrement happens after the draw, matching the increment-after order in Forward_bike.
-		temp_bike -= 1;
 		
 	}
 	public void RemoveAds()
