@@ -26,6 +26,12 @@ namespace UnityEngine
 		internal bool enableSent;
 		internal bool started;
 
+		internal void SendOnEnable()
+		{
+			enableSent = true;
+			Send("OnEnable");
+		}
+
 		/// <summary>
 		/// Calls the method of that name after that many seconds of game time.
 		/// </summary>

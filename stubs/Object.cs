@@ -52,8 +52,7 @@ namespace UnityEngine
 			activeSelf = value;
 			if (value) {
 				foreach (MonoBehaviour behaviour in Behaviours()) {
-					behaviour.enableSent = true;
-					behaviour.Send("OnEnable");
+					behaviour.SendOnEnable();
 				}
 			}
 		}

@@ -28,8 +28,7 @@ namespace UnityEngine
 			Time.deltaTime = seconds * Time.timeScale;
 			now += Time.deltaTime;
 			foreach (MonoBehaviour behaviour in Live().Where(b => !b.enableSent)) {
-				behaviour.enableSent = true;
-				behaviour.Send("OnEnable");
+				behaviour.SendOnEnable();
 			}
 			foreach (MonoBehaviour behaviour in Live().Where(b => !b.started)) {
 				behaviour.started = true;
