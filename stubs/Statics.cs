@@ -13,10 +13,6 @@ namespace UnityEngine
 		/// </summary>
 		public static float deltaTime { get; internal set; }
 		public static float timeScale { get; set; } = 1;
-		/// <summary>
-		/// Game time since the engine started, which Invoke counts in.
-		/// </summary>
-		public static float time { get { return (float)StandInEngine.now; } }
 	}
 
 	/// <summary>
@@ -65,10 +61,6 @@ namespace UnityEngine
 		/// The level that a script asked for last, by build index or name, until the host loads it.
 		/// </summary>
 		public static string requestedLevel;
-		/// <summary>
-		/// The address last opened; there is no browser.
-		/// </summary>
-		public static string openedURL;
 
 		public static void LoadLevel(int index)
 		{
@@ -80,9 +72,11 @@ namespace UnityEngine
 			requestedLevel = name;
 		}
 
+		/// <summary>
+		/// There is no browser: prints the address.
+		/// </summary>
 		public static void OpenURL(string url)
 		{
-			openedURL = url;
 			Console.WriteLine("OpenURL " + url);
 		}
 	}
