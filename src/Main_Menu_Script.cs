@@ -14,7 +14,7 @@ public class Main_Menu_Script : MonoBehaviour {
 	public GameObject[] Buttons;
 	public GameObject Main_Cam;
 	public GameObject temp_cam;
-	int lefttime;
+	int coins;
 	float timer;
 	public Text Score;
 	bool show;
@@ -38,9 +38,9 @@ public class Main_Menu_Script : MonoBehaviour {
 		// Invoke delays and the deltaTime-based count both stop while timeScale is zero, so it is
 		// set back to 1 here.
 		Time.timeScale=1; 
-		lefttime=   PlayerPrefs.GetInt("coin");
+		coins=   PlayerPrefs.GetInt("coin");
 		show=true;
-		Debug.Log(lefttime);
+		Debug.Log(coins);
 		timer=0;
 		Main_Menu.SetActive(true);
 		Invoke("Startup",0.1f);
@@ -84,26 +84,26 @@ public class Main_Menu_Script : MonoBehaviour {
 		GameModes.SetActive(true); 
 	}
 	/// <summary>
-	/// Startup, ND, RD, RTH and TH reveal Buttons 0 to 4 at 0.1 s steps, so Buttons needs at least
-	/// five elements.
+	/// Startup, SecondButton, ThirdButton, FourthButton and FifthButton reveal Buttons 0 to 4 at
+	/// 0.1 s steps, so Buttons needs at least five elements.
 	/// </summary>
 	void Startup(){
     	Buttons[0].SetActive(true);
-		Invoke("ND",0.1f);
+		Invoke("SecondButton",0.1f);
 	}
-	void ND(){
+	void SecondButton(){
 		Buttons[1].SetActive(true);
-		Invoke("RD",0.1f);
+		Invoke("ThirdButton",0.1f);
 	}
-	void RD(){
+	void ThirdButton(){
 		Buttons[2].SetActive(true);
-		Invoke("RTH",0.1f);
+		Invoke("FourthButton",0.1f);
 	}
-	void RTH(){
+	void FourthButton(){
 		Buttons[3].SetActive(true);
-		Invoke("TH",0.1f);
+		Invoke("FifthButton",0.1f);
 	}
-	void TH(){
+	void FifthButton(){
 		Buttons[4].SetActive(true);
 	}
 	public void ClosePopup(){
@@ -136,7 +136,7 @@ public class Main_Menu_Script : MonoBehaviour {
 	/// </summary>
 	void Update () {
 		if(show){
-			if(timer<lefttime){
+			if(timer<coins){
 				timer+=Time.deltaTime*15;
 				Score.text=((int)(timer))+string.Empty;
 				Score.GetComponent<Animator>().enabled=(false);
@@ -145,7 +145,7 @@ public class Main_Menu_Script : MonoBehaviour {
 		else {
 			
 		} 
-		if(timer>=lefttime) { 
+		if(timer>=coins) { 
 			Score.GetComponent<Animator>().enabled=(true);
 			system.SetActive(true); 
 			show=false;
