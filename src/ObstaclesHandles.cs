@@ -10,7 +10,7 @@ public class ObstaclesHandles : MonoBehaviour {
 
 	void Start () {
 		Invoke("ResetSpawn",190);
-		Invoke("InsObsstacle",4.5f);
+		Invoke("InsObstacle",4.5f);
 	}
 
 	void Update () { 
@@ -28,8 +28,8 @@ public class ObstaclesHandles : MonoBehaviour {
 	/// Each obstacle spawns at the mover's current position, one every 4.5 seconds, so obstacles
 	/// spread along its path.
 	/// </summary>
-	void InsObsstacle(){
-		Invoke("InsObsstacle",4.5f);
+	void InsObstacle(){
+		Invoke("InsObstacle",4.5f);
 		Instantiate(ObsPrefeb,transform.position,Quaternion.identity);
 	}
 

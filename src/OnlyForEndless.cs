@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class OnlyForEndless : MonoBehaviour {
 	GameObject Player;
-	GameObject Spawnnwer;
+	GameObject Spawner;
 
 	public GameObject PlayerPosition;
 	public GameObject SpawningPosition;
@@ -13,20 +13,20 @@ public class OnlyForEndless : MonoBehaviour {
 		// Both objects are looked up once, so a "Player" tag and a "Spawn" object must exist when
 		// Start runs.
 		Player=GameObject.FindWithTag("Player");
-		Spawnnwer=GameObject.Find("Spawn");
+		Spawner=GameObject.Find("Spawn");
 		Blur.SetActive(false);
 	}
-	void OFF_bLUR(){
+	void Off_Blur(){
 		Blur.SetActive(false);
 	}
 	void OnTriggerEnter(Collider col){
 		if(col.transform.tag=="Player"){
 			Blur.SetActive(true);
-			Invoke("OFF_bLUR",1.5f);
+			Invoke("Off_Blur",1.5f);
 
 			// Sends the player and the spawner back together and shows the blur for 1.5 seconds.
 			Player.transform.position=PlayerPosition.transform.position;
-			Spawnnwer.transform.position=SpawningPosition.transform.position;
+			Spawner.transform.position=SpawningPosition.transform.position;
 		} 
 	}
 }
